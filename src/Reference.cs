@@ -1,3 +1,277 @@
+namespace www.skyrouter.com.DataExchange.WSHEPT {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class getAddressBookRequestMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class getAddressBookResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class getCannedMessagesRequestMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class getCannedMessagesResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class deleteCannedMessageEntryRequestMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class deleteCannedMessageEntryResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class updateCannedMessageEntryRequestMessage {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public global::Credentials CRE;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int Code;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Index;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string Label;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string Text;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class updateCannedMessageEntryResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class deleteAddressBookEntryRequestMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class deleteAddressBookEntryResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class updateAddressBookEntryRequestMessage {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public global::Credentials CRE;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int Code;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string Name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string Email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string Phone;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Location;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class updateAddressBookEntryResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class clearAddressBookRequestMessage {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public global::Credentials CRE;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class clearAddressBookResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class clearCannedMessagesRequestMessage {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public global::Credentials CRE;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class clearCannedMessagesResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class checkHeartBeatResponseMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class checkAuthorizationRequestMessage {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd")]
+    public partial class checkAuthorizationResponseMessage {
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="getAddressBook", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class getAddressBookRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.getAddressBookRequestMessage message;
+    
+    public getAddressBookRequest() {
+    }
+    
+    public getAddressBookRequest(www.skyrouter.com.DataExchange.WSHEPT.getAddressBookRequestMessage message) {
+        this.message = message;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="getAddressBookResponse", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class getAddressBookResponse {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.getAddressBookResponseMessage response;
+    
+    public getAddressBookResponse() {
+    }
+    
+    public getAddressBookResponse(www.skyrouter.com.DataExchange.WSHEPT.getAddressBookResponseMessage response) {
+        this.response = response;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="getCannedMessages", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class getCannedMessagesRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.getCannedMessagesRequestMessage message;
+    
+    public getCannedMessagesRequest() {
+    }
+    
+    public getCannedMessagesRequest(www.skyrouter.com.DataExchange.WSHEPT.getCannedMessagesRequestMessage message) {
+        this.message = message;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="getCannedMessagesResponse", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class getCannedMessagesResponse {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.getCannedMessagesResponseMessage response;
+    
+    public getCannedMessagesResponse() {
+    }
+    
+    public getCannedMessagesResponse(www.skyrouter.com.DataExchange.WSHEPT.getCannedMessagesResponseMessage response) {
+        this.response = response;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="deleteCannedMessageEntry", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class deleteCannedMessageEntryRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.deleteCannedMessageEntryRequestMessage message;
+    
+    public deleteCannedMessageEntryRequest() {
+    }
+    
+    public deleteCannedMessageEntryRequest(www.skyrouter.com.DataExchange.WSHEPT.deleteCannedMessageEntryRequestMessage message) {
+        this.message = message;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="deleteCannedMessageEntryResponse", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class deleteCannedMessageEntryResponse {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.deleteCannedMessageEntryResponseMessage response;
+    
+    public deleteCannedMessageEntryResponse() {
+    }
+    
+    public deleteCannedMessageEntryResponse(www.skyrouter.com.DataExchange.WSHEPT.deleteCannedMessageEntryResponseMessage response) {
+        this.response = response;
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(WrapperName="updateCannedMessageEntry", WrapperNamespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", IsWrapped=true)]
+public class updateCannedMessageEntryRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.skyrouter.com/DataExchange/WS-HEPT/xsd", Order=0)]
+    public www.skyrouter.com.DataExchange.WSHEPT.updateCannedMessageEntryRequestMessage message;
+    
+    public updateCannedMessageEntryRequest() {
+    }
+    
+    public updateCannedMessageEntryRequest(www.skyrouter.com.DataExchange.WSHEPT.updateCannedMessageEntryRequestMessage message) {
+        this.message = message;
+    }
+}
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

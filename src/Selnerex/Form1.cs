@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using System.Runtime.Serialization.Json;
 
 namespace Selnerex
@@ -31,7 +32,12 @@ namespace Selnerex
             nalUsb.ConnectionLost += new EventHandler(this.OnNalUsbConnectionLost);
             nalUsb.PacketReadCompleted += new Nal.Usb.PacketReadCompletedEventHandler(this.OnNalUsbPacketReadCompleted);
 
-           
+            // A handset already attached at start-up sends no device-change message, so it is
+            // connected here as WndProc would connect it.
+            if (Nal.Usb.NalUsb.DevicePresent() && checkBox1.Checked && !this.nalUsb.Connected())
+            {
+                this.ConnectToDevice();
+            }
         }
 
         /// <summary>
@@ -743,6 +749,7 @@ namespace Selnerex
 
         private void toolStripButton_exportWayPointKML_Click(object sender, EventArgs e)
         {
+            this.exportKML(this.myDevice.nalMemoryMap.myWayPointList);
         }
         #endregion
 
@@ -751,6 +758,34 @@ namespace Selnerex
 
         private void toolStripButton_DataLogExportKML_Click(object sender, EventArgs e)
         {
+            this.exportKML(this.myDevice.nalMemoryMap.myDataLogEntryList);
+        }
+
+        /// <summary>
+        /// Asks for a file name and writes one KML 2.2 Placemark per entry, at the position the
+        /// handset reported. A way point is named by its label, a log entry by its date and time.
+        /// </summary>
+        private void exportKML(IEnumerable<DataLogEntry> entries)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "KML files (*.kml)|*.kml";
+            dialog.DefaultExt = "kml";
+            if (dialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            XNamespace kml = "http://www.opengis.net/kml/2.2";
+            XElement document = new XElement(kml + "Document");
+            foreach (DataLogEntry entry in entries)
+            {
+                WayPoint wayPoint = entry as WayPoint;
+                document.Add(new XElement(kml + "Placemark",
+                    new XElement(kml + "name", wayPoint != null ? wayPoint.label : entry.date + " " + entry.time),
+                    new XElement(kml + "description", entry.date + " " + entry.time + (entry.emergency ? " Emergency" : " Normal")),
+                    new XElement(kml + "Point",
+                        new XElement(kml + "coordinates", entry.longitude + "," + entry.latitude + "," + entry.altitude))));
+            }
+            new XDocument(new XElement(kml + "kml", document)).Save(dialog.FileName);
         }
 
         /// <summary>
