@@ -77,9 +77,12 @@ namespace Nal.Usb
             {
                 reply.Append("OK\r\n");
             }
-            for (int i = start + 1; start >= 0 && i < lines.Length && !lines[i].StartsWith(">"); i++)
+            else
             {
-                reply.Append(lines[i] + "\r\n");
+                for (int i = start + 1; i < lines.Length && !lines[i].StartsWith(">"); i++)
+                {
+                    reply.Append(lines[i] + "\r\n");
+                }
             }
             PacketReadCompletedEventArgs packet = new PacketReadCompletedEventArgs();
             packet.Type = PacketType.Normal;
