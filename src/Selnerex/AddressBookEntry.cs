@@ -95,5 +95,13 @@ namespace Selnerex
                 return Equals(obj as AddressBookEntry);
             }
         }
+
+        /// <summary>
+        /// Hashes the code alone, as equality compares it alone.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this.code;
+        }
     }
 }

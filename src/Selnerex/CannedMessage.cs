@@ -41,5 +41,10 @@ namespace Selnerex
             else
                 return Equals(obj as CannedMessage);
         }
+
+        public override int GetHashCode()
+        {
+            return this.code;
+        }
     }
 }

@@ -101,8 +101,10 @@ namespace Selnerex
          void OnNalUsbConnectionLost(object sender, EventArgs e)
          {
              // The GPS timer is stopped before the controller is replaced, so a pending tick
-             // cannot poll a link that has gone.
+             // cannot poll a link that has gone. The caption is reset with it, as on leaving the
+             // GPS panel.
              this.timer_GPSUpdate.Enabled = false;
+             this.button_GPSPanelAutoRefreshState.Text = "Enable";
              // A fresh controller throws away everything read from the previous device. A
              // reconnect then starts from an empty memory map.
              myDevice = new NALDeviceStateController(this);
@@ -361,8 +363,13 @@ namespace Selnerex
         private void textBox_TimeBetweenReportsEmergency_TextChanged(object sender, EventArgs e)
         {
             
-            // The text must hold a whole number in Int32 form. It is clamped to 0 to 120, so the
-            // track bar's range must cover 0 to 120.
+            // Text that is not a whole number in Int32 form, such as an empty box while a new value
+            // is typed, is left alone. A number is clamped to 0 to 120, so the track bar's range
+            // must cover 0 to 120.
+            if (!int.TryParse(textBox_TimeBetweenReportsEmergency.Text, out _))
+            {
+                return;
+            }
             if (int.Parse(textBox_TimeBetweenReportsEmergency.Text) > 120)
             {
                 // Writing Text inside TextChanged raises the event again. The nested call sees an
@@ -423,8 +430,12 @@ namespace Selnerex
         {
             
 
-            // Same rules as the emergency box: whole number, clamped to 0 to 120, and the track
-            // bar range must cover it.
+            // Same rules as the emergency box: other text is left alone, a whole number is clamped
+            // to 0 to 120, and the track bar range must cover it.
+            if (!int.TryParse(textBox_TimeBetweenReports.Text, out _))
+            {
+                return;
+            }
             if (int.Parse(textBox_TimeBetweenReports.Text) > 120)
             {
                 textBox_TimeBetweenReports.Text = "120";

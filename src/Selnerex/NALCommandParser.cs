@@ -95,9 +95,9 @@ namespace Selnerex
         public void parse_timeZone(String msg, NALMemoryMap deviceMemory)
         {
             String[] result = msg.Split('\n');
-            // Parsed with the current culture's decimal separator, so a reply such as "-3.5"
-            // depends on the machine's locale settings.
-            deviceMemory.myUnitDetails.timeZone = (float)Convert.ToDouble(result[1].Remove(result[1].IndexOf('\r')));
+            // Parsed with the invariant culture, so a reply such as "-3.5" reads the same in every
+            // locale.
+            deviceMemory.myUnitDetails.timeZone = (float)Convert.ToDouble(result[1].Remove(result[1].IndexOf('\r')), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public void parse_includeGPS(String msg, NALMemoryMap deviceMemory)

@@ -583,10 +583,11 @@ namespace Selnerex
                     else
                     {
                         // Giving up drops every remaining queued command, not just the failing
-                        // one, and clears the counter for the next run. Nothing in this branch
-                        // unlocks the form.
+                        // one, clears the counter for the next run and unlocks the form, as the
+                        // end of a run does.
                         comManager.reset();
                         comManager.FailureCount = 0;
+                        myForm.commandMediator("###UNLOCKFORM###");
                     }
                     return;
                 }

@@ -87,9 +87,8 @@ namespace Selnerex
                 timezoneAdjustment = (int)timezoneAdjustment;
             }
 
-            // float.ToString uses the current culture, so a comma-decimal locale would write 5,5
-            // instead of 5.5.
-            return new CommandTraveler(cmd, encodeString("AT^TZ=" + timezoneAdjustment.ToString()));
+            // Written with the invariant culture, so a half hour is sent as 5.5 in every locale.
+            return new CommandTraveler(cmd, encodeString("AT^TZ=" + timezoneAdjustment.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
 
         public CommandTraveler get_IncludeGPS()

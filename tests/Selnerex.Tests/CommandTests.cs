@@ -1,9 +1,12 @@
+using System.Collections.Generic;
+using System.Globalization;
 using Xunit;
 
 namespace Selnerex.Tests
 {
     /// <summary>
-    /// The rules of the command builders and the command queue that every job runs through.
+    /// The rules of the command builders, the command queue that every job runs through, and the
+    /// entries that the syncs send.
     /// </summary>
     public class CommandTests
     {
@@ -30,6 +33,16 @@ namespace Selnerex.Tests
             NALUnitSettingCommands settings = new NALUnitSettingCommands();
             Assert.Equal("AT^TZ=14\r", settings.set_Time_Zone(20).commandText);
             Assert.Equal("AT^TZ=-3\r", settings.set_Time_Zone(-3.25f).commandText);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("AT^TZ=5.5\r", settings.set_Time_Zone(5.5f).commandText);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
             Assert.Equal("AT^LCC=6\r", settings.set_LCDContrast(11).commandText);
             Assert.Equal("AT^DF5\r", settings.set_Date_Format(9).commandText);
             Assert.Equal("AT^TF0\r", settings.set_Time_Format(4).commandText);
@@ -40,6 +53,13 @@ namespace Selnerex.Tests
         public void OwnerDetailsLoseQuotesAndLineBreaks()
         {
             Assert.Equal("AT^MUSNM=\"Ann A Lee\"\r", new NALUserSettingsCommands().set_Username("Ann \"A\" Lee\r\n").commandText);
+        }
+
+        [Fact]
+        public void EntriesWithTheSameCodeHashAlike()
+        {
+            Assert.Single(new HashSet<AddressBookEntry> { new AddressBookEntry(3), new AddressBookEntry(3) });
+            Assert.Single(new HashSet<CannedMessage> { new CannedMessage(31), new CannedMessage(31) });
         }
 
         [Fact]

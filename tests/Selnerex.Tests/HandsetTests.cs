@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -112,7 +113,19 @@ namespace Selnerex.Tests
         [Fact]
         public void SettingsAreWrittenStoredAndReadBack()
         {
-            Start();
+            // A half-hour zone reads the same where the decimal separator is a comma.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Reply("AT^TZ?", "-3.5", "OK");
+            try
+            {
+                Start();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+            Assert.Equal(-3, Get<TrackBar>("trackBar_TimeZone").Value);
             Click("button2_Settings");
             Get<ComboBox>("comboBox_DateFormat").SelectedIndex = 4;
             Get<ComboBox>("comboBox_TimeFormat").SelectedIndex = 0;
@@ -125,7 +138,7 @@ namespace Selnerex.Tests
             Assert.Equal("3", Text("label_TimeZoneTrackBar"));
             Assert.Equal(Join(new[] { "AT^DF4", "AT^TF0", "AT^TZ=3", "AT^IGPS1", "AT^LCB1", "AT^LCC=8", "AT^DF4", "AT^LEDS=0,0,1", "AT^SFTKY=1,1" },
                 Store, SettingsReads), SentBy(() => Click("button_UpdateSettingsPanel")));
-            Assert.Equal(-5, Get<TrackBar>("trackBar_TimeZone").Value);
+            Assert.Equal(-3, Get<TrackBar>("trackBar_TimeZone").Value);
         }
 
         [Fact]
@@ -169,7 +182,11 @@ namespace Selnerex.Tests
             Assert.False(keepTrying.Enabled);
             interval.Text = "3";
             Assert.True(keepTrying.Enabled);
+            interval.Text = "";
+            Assert.Equal(3, Get<TrackBar>("trackBar_TimeBetweenReports").Value);
 
+            Get<TextBox>("textBox_TimeBetweenReportsEmergency").Text = "x";
+            Assert.Equal(5, Get<TrackBar>("trackBar_TimeBetweenReportsEmergency").Value);
             Get<TextBox>("textBox_TimeBetweenReportsEmergency").Text = "1";
             Assert.Equal("0", Text("label_TimeToKeepTryingEmergency"));
             Assert.False(Get<TrackBar>("trackBar_TimeToKeepTryingEmergency").Enabled);
@@ -233,7 +250,7 @@ namespace Selnerex.Tests
 
             Assert.Equal(3, Sent.FindAll(c => c == "AT^MUSNM?").Count);
             Assert.Equal("AT^MUSNM?", Sent[Sent.Count - 1]);
-            Assert.False(Unlocked);
+            Assert.True(Unlocked);
         }
 
         [Fact]
