@@ -8,13 +8,13 @@ namespace Selnerex
     {
         public CommandTraveler get_Date_Format()
         {
-            int cmd = 0x30d40;
+            int cmd = 200000;
             return new CommandTraveler(cmd, encodeString("AT^DF?"));
         }
 
         public CommandTraveler set_Date_Format(int choice)
         {
-            int cmd = 0x30d41;
+            int cmd = 200001;
             // Only 0 through 5 have their own case; any other value falls through to the same
             // string as 5.
             switch (choice)
@@ -42,13 +42,13 @@ namespace Selnerex
 
         public CommandTraveler get_Time_Format()
         {
-            int cmd = 0x30d42;
+            int cmd = 200002;
             return new CommandTraveler(cmd, encodeString("AT^TF?"));
         }
 
         public CommandTraveler set_Time_Format(int choice)
         {
-            int cmd = 0x30d43;
+            int cmd = 200003;
             // Values other than 0 or 1 send TF0, so unknown input falls back to the first format
             // rather than the last.
             switch (choice)
@@ -64,12 +64,12 @@ namespace Selnerex
 
         public CommandTraveler get_Time_Zone()
         {
-            int cmd = 0x30d44;
+            int cmd = 200004;
             return new CommandTraveler(cmd, encodeString("AT^TZ?"));
         }
         public CommandTraveler set_Time_Zone(float timezoneAdjustment)
         {
-            int cmd = 0x30d45;
+            int cmd = 200005;
 
             // Clamped to the range -14 to 14 before rounding. For example, 20 is sent as 14.
             if (timezoneAdjustment > 14)
@@ -93,13 +93,13 @@ namespace Selnerex
 
         public CommandTraveler get_IncludeGPS()
         {
-            int cmd = 0x30d46;
+            int cmd = 200006;
             return new CommandTraveler(cmd, encodeString("AT^IGPS?"));
         }
 
         public CommandTraveler set_IncludeGPS(bool choice)
         {
-            int cmd = 0x30d47;
+            int cmd = 200007;
             if (choice)
             {
                 return new CommandTraveler(cmd, encodeString("AT^IGPS1"));
@@ -109,13 +109,13 @@ namespace Selnerex
 
         public CommandTraveler get_LCDBacklight()
         {
-            int cmd = 0x30d48;
+            int cmd = 200008;
             return new CommandTraveler(cmd, encodeString("AT^LCB?"));
         }
 
         public CommandTraveler set_LCDBacklight(int choice)
         {
-            int cmd = 0x30d49;
+            int cmd = 200009;
             switch (choice)
             {
                 case 0:
@@ -142,13 +142,13 @@ namespace Selnerex
 
         public CommandTraveler get_LEDs()
         {
-            int cmd = 0x30d4a;
+            int cmd = 200010;
             return new CommandTraveler(cmd, encodeString("AT^LEDS?"));
         }
 
         public CommandTraveler set_LEDs(bool sleeping, bool awake, bool message)
         {
-            int cmd = 0x30d4b;
+            int cmd = 200011;
             // Each flag becomes 1 or 0. The argument order is sleeping, awake, message, so true,
             // false, true sends AT^LEDS=1,0,1.
             int offlinevalue = 1;
@@ -175,13 +175,13 @@ namespace Selnerex
 
         public CommandTraveler get_softkeys()
         {
-            int cmd = 0x30d4c;
+            int cmd = 200012;
             return new CommandTraveler(cmd, encodeString("AT^SFTKY?"));
         }
 
         public CommandTraveler set_softkeys(bool leftkey, bool rightkey)
         {
-            int cmd = 0x30d4d;
+            int cmd = 200013;
             int left = 1;
             int right = 1;
             if (!leftkey)
@@ -199,7 +199,7 @@ namespace Selnerex
 
         public CommandTraveler get_LCDContrast()
         {
-            int cmd = 0x30d4e;
+            int cmd = 200014;
             return new CommandTraveler(cmd, encodeString("AT^LCC?"));
         }
 
@@ -211,7 +211,7 @@ namespace Selnerex
             {
                 level = 6;
             }
-            int cmd = 0x30d4f;
+            int cmd = 200015;
             return new CommandTraveler(cmd, encodeString("AT^LCC=" + level.ToString()));
         }
     }

@@ -25,13 +25,13 @@ namespace Selnerex
 
         public CommandTraveler get_Username()
         {
-            int cmd = 0x493e0;
+            int cmd = 300000;
             return new CommandTraveler(cmd, encodeString("AT^MUSNM?"));
         }
 
         public CommandTraveler set_Username(string username)
         {
-            int cmd = 0x493e1;
+            int cmd = 300001;
             // The value is wrapped in quotes, so cleanValue must run first or an embedded quote
             // would close the argument early.
             return new CommandTraveler(cmd, encodeString("AT^MUSNM=\"" + cleanValue(username) + "\""));
@@ -39,73 +39,73 @@ namespace Selnerex
 
         public CommandTraveler get_PhoneNumber()
         {
-            int cmd = 0x493e2;
+            int cmd = 300002;
             return new CommandTraveler(cmd, encodeString("AT^MUSPN?"));
         }
 
         public CommandTraveler set_PhoneNumber(string phonenumber)
         {
-            int cmd = 0x493e3;
+            int cmd = 300003;
             return new CommandTraveler(cmd, encodeString("AT^MUSPN=\"" + cleanValue(phonenumber) + "\""));
         }
 
         public CommandTraveler get_Street()
         {
-            int cmd = 0x493e4;
+            int cmd = 300004;
             return new CommandTraveler(cmd, encodeString("AT^MUSAST?"));
         }
 
         public CommandTraveler set_Street(string street)
         {
-            int cmd = 0x493e5;
+            int cmd = 300005;
             return new CommandTraveler(cmd, encodeString("AT^MUSAST=\"" + cleanValue(street) + "\""));
         }
 
         public CommandTraveler get_City()
         {
-            int cmd = 0x493e6;
+            int cmd = 300006;
             return new CommandTraveler(cmd, encodeString("AT^MUSACI?"));
         }
 
         public CommandTraveler set_City(string city)
         {
-            int cmd = 0x493e7;
+            int cmd = 300007;
             return new CommandTraveler(cmd, encodeString("AT^MUSACI=\"" + cleanValue(city) + "\""));
         }
 
         public CommandTraveler get_State()
         {
-            int cmd = 0x493e8;
+            int cmd = 300008;
             return new CommandTraveler(cmd, encodeString("AT^MUSASA?"));
         }
 
         public CommandTraveler set_State(string state)
         {
-            int cmd = 0x493e9;
+            int cmd = 300009;
             return new CommandTraveler(cmd, encodeString("AT^MUSASA=\"" + cleanValue(state) + "\""));
         }
 
         public CommandTraveler get_Zip()
         {
-            int cmd = 0x493ea;
+            int cmd = 300010;
             return new CommandTraveler(cmd, encodeString("AT^MUSAZP?"));
         }
 
         public CommandTraveler set_Zip(string zip)
         {
-            int cmd = 0x493eb;
+            int cmd = 300011;
             return new CommandTraveler(cmd, encodeString("AT^MUSAZP=\"" + cleanValue(zip) + "\""));
         }
 
         public CommandTraveler get_Country()
         {
-            int cmd = 0x493ec;
+            int cmd = 300012;
             return new CommandTraveler(cmd, encodeString("AT^MUSACO?"));
         }
 
         public CommandTraveler set_Country(string country)
         {
-            int cmd = 0x493ed;
+            int cmd = 300013;
             return new CommandTraveler(cmd, encodeString("AT^MUSACO=\"" + cleanValue(country) + "\""));
         }
 
@@ -114,7 +114,7 @@ namespace Selnerex
         /// </summary>
         public CommandTraveler erase_UserSettings()
         {
-            int cmd = 0x493ee;
+            int cmd = 300014;
             return new CommandTraveler(cmd, encodeString("AT^MUSE"));
         }
     }
