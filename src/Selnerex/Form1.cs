@@ -667,7 +667,7 @@ namespace Selnerex
             this.myDevice.nalMemoryMap.myUnitDetails.lcdBacklight = this.comboBox_BackLight.SelectedIndex;
             // The track bar gives whole numbers only. Reading back through the (int) cast
             // truncates fractions, so a stored 5.5 shows as 5.
-            this.myDevice.nalMemoryMap.myUnitDetails.timeZone =(float) this.trackBar_TimeZone.Value;
+            this.myDevice.nalMemoryMap.myUnitDetails.timeZone = this.trackBar_TimeZone.Value;
             this.myDevice.nalMemoryMap.myUnitDetails.lcdcontrast = this.trackBar_Contrast.Value;
             this.myDevice.nalMemoryMap.myUnitDetails.sleepingLED = this.radioButton_SleepingLED.Checked;
             this.myDevice.nalMemoryMap.myUnitDetails.awakeLED = this.radioButton_AwakeLED.Checked;
@@ -842,7 +842,7 @@ namespace Selnerex
                     // 5000. A timer interval must be at least 1, so the track bar value must be 1
                     // or more. Moving the track bar while the timer runs has no effect until it is
                     // re-enabled.
-                    this.timer_GPSUpdate.Interval = (this.trackBar_GPSPanelAutoRefresh.Value) * 1000;
+                    this.timer_GPSUpdate.Interval = this.trackBar_GPSPanelAutoRefresh.Value * 1000;
                     this.timer_GPSUpdate.Enabled = true;
                     break;
 

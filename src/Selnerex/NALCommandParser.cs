@@ -124,7 +124,7 @@ namespace Selnerex
             String[] result = msg.Split('\n');
             // Three comma-separated flags in the order sleeping, awake, message; only the exact
             // string "1" counts as on.
-            String[] ledSettings = (result[1].Remove(result[1].IndexOf('\r')).Split(','));
+            String[] ledSettings = result[1].Remove(result[1].IndexOf('\r')).Split(',');
             if(ledSettings[0] == "1")
             {
                 deviceMemory.myUnitDetails.sleepingLED = true;
@@ -156,7 +156,7 @@ namespace Selnerex
             String[] result = msg.Split('\n');
             // Two comma-separated flags for the left and right soft keys, read the same way as the
             // LED flags.
-            String[] ledSettings = (result[1].Remove(result[1].IndexOf('\r')).Split(','));
+            String[] ledSettings = result[1].Remove(result[1].IndexOf('\r')).Split(',');
             if (ledSettings[0] == "1")
             {
                 deviceMemory.myUnitDetails.leftSoftKey = true;
@@ -186,7 +186,7 @@ namespace Selnerex
             String[] resultDate = msg.Split('\n');
             // The date line is the third line of the reply, written as "name=value"; only the part
             // after '=' is kept.
-            String[] datePair = (resultDate[2].Remove(resultDate[2].IndexOf('\r')).Split('='));
+            String[] datePair = resultDate[2].Remove(resultDate[2].IndexOf('\r')).Split('=');
             deviceMemory.myGPSDetails.date = datePair[1];
         }
 
@@ -200,17 +200,17 @@ namespace Selnerex
             {
                 if(s.Contains("Latitude"))
                 {
-                    String[] result = (s.Remove(s.IndexOf('\r'))).Split('=');
+                    String[] result = s.Remove(s.IndexOf('\r')).Split('=');
                     deviceMemory.myGPSDetails.latitude = result[1];
                 }
                 else if (s.Contains("Longitude"))
                 {
-                    String[] result = (s.Remove(s.IndexOf('\r'))).Split('=');
+                    String[] result = s.Remove(s.IndexOf('\r')).Split('=');
                     deviceMemory.myGPSDetails.longitude = result[1];
                 }
                 else if (s.Contains("Altitude"))
                 {
-                    String[] result = (s.Remove(s.IndexOf('\r'))).Split('=');
+                    String[] result = s.Remove(s.IndexOf('\r')).Split('=');
                     deviceMemory.myGPSDetails.altitude = result[1];
                 }
             }
@@ -260,7 +260,7 @@ namespace Selnerex
             // partway through.
             deviceMemory.myCannedMessages = new CannedMessageList();
             Char[] separators = new Char[] {':',',','\"'};
-            String[] datastream = (msg).Split('\n');
+            String[] datastream = msg.Split('\n');
             String[] attributes;
             CannedMessage newEntry;
 
@@ -299,7 +299,7 @@ namespace Selnerex
             // partway through.
             deviceMemory.myAddressBook = new AddressBookEntryList();
             Char[] separators = new Char[] { ':', ',', '\"' };
-            String[] datastream = (msg).Split('\n');
+            String[] datastream = msg.Split('\n');
             String[] attributes;
             AddressBookEntry newEntry;
 
@@ -618,7 +618,7 @@ namespace Selnerex
                 splitWaypoint = s.Split(new String[] { "\r\n", "=" }, StringSplitOptions.RemoveEmptyEntries);
                 wayPoint = new WayPoint();
                 wayPoint.label = splitWaypoint[1];
-                wayPoint.emergency = (String.Compare(splitWaypoint[2], "Normal") == 0 ? 0 : 1) == 1;
+                wayPoint.emergency = String.Compare(splitWaypoint[2], "Normal") != 0;
                 wayPoint.time = splitWaypoint[4];
                 wayPoint.date = splitWaypoint[6];
                 wayPoint.latitude = splitWaypoint[8];
@@ -656,7 +656,7 @@ namespace Selnerex
                 // the even positions after it.
                 splitDataLog = s.Split(new String[] { "\r\n", "=" }, StringSplitOptions.RemoveEmptyEntries);
                 dataLogEntry = new DataLogEntry();
-                dataLogEntry.emergency = (String.Compare(splitDataLog[0], "Normal") == 0 ? 0 : 1) == 1;
+                dataLogEntry.emergency = String.Compare(splitDataLog[0], "Normal") != 0;
                 dataLogEntry.time = splitDataLog[2];
                 dataLogEntry.date = splitDataLog[4];
                 dataLogEntry.latitude = splitDataLog[6];
