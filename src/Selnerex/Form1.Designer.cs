@@ -40,7 +40,7 @@ namespace Selnerex
             this.toolStripLabel_SkyRouterPassword = new System.Windows.Forms.ToolStripLabel();
             this.toolStripTextBox_SkyRouterPassword = new System.Windows.Forms.ToolStripTextBox();
             this.panel_Connection = new System.Windows.Forms.Panel();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkBox_AutoConnect = new System.Windows.Forms.CheckBox();
             this.pictureBox_ConnectionStatus = new System.Windows.Forms.PictureBox();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.button9_GPS = new System.Windows.Forms.Button();
@@ -294,20 +294,20 @@ namespace Selnerex
             // 
             // panel_Connection
             // 
-            this.panel_Connection.Controls.Add(this.checkBox1);
+            this.panel_Connection.Controls.Add(this.checkBox_AutoConnect);
             this.panel_Connection.Controls.Add(this.pictureBox_ConnectionStatus);
             this.panel_Connection.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_Connection.Name = "panel_Connection";
             this.panel_Connection.Size = new System.Drawing.Size(884, 40);
             // 
-            // checkBox1
+            // checkBox_AutoConnect
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox1.Checked = true;
-            this.checkBox1.Location = new System.Drawing.Point(12, 12);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Text = "Connect to the handset when it is attached";
+            this.checkBox_AutoConnect.AutoSize = true;
+            this.checkBox_AutoConnect.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox_AutoConnect.Checked = true;
+            this.checkBox_AutoConnect.Location = new System.Drawing.Point(12, 12);
+            this.checkBox_AutoConnect.Name = "checkBox_AutoConnect";
+            this.checkBox_AutoConnect.Text = "Connect to the handset when it is attached";
             // 
             // pictureBox_ConnectionStatus
             // 
@@ -1326,7 +1326,7 @@ namespace Selnerex
             this.trackBar_GPSPanelAutoRefresh.Size = new System.Drawing.Size(260, 45);
             this.trackBar_GPSPanelAutoRefresh.TickFrequency = 5;
             this.trackBar_GPSPanelAutoRefresh.Value = 5;
-            this.trackBar_GPSPanelAutoRefresh.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            this.trackBar_GPSPanelAutoRefresh.ValueChanged += new System.EventHandler(this.trackBar_GPSPanelAutoRefresh_ValueChanged);
             // 
             // label_GPSPanelTrackbar
             // 
@@ -1462,7 +1462,7 @@ namespace Selnerex
         private System.Windows.Forms.ToolStripLabel toolStripLabel_SkyRouterPassword;
         private System.Windows.Forms.ToolStripTextBox toolStripTextBox_SkyRouterPassword;
         private System.Windows.Forms.Panel panel_Connection;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBox_AutoConnect;
         private System.Windows.Forms.PictureBox pictureBox_ConnectionStatus;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Button button9_GPS;

@@ -34,7 +34,7 @@ namespace Selnerex
 
             // A handset already attached at start-up sends no device-change message, so it is
             // connected here as WndProc would connect it.
-            if (Nal.Usb.NalUsb.DevicePresent() && checkBox1.Checked && !this.nalUsb.Connected())
+            if (Nal.Usb.NalUsb.DevicePresent() && checkBox_AutoConnect.Checked && !this.nalUsb.Connected())
             {
                 this.ConnectToDevice();
             }
@@ -54,9 +54,9 @@ namespace Selnerex
             if (m.Msg == WM_DEVICECHANGE)
             {
                  bool deviceConnected = Nal.Usb.NalUsb.DevicePresent();
-                // Auto-connect happens only when checkBox1 is ticked and no link is open, so
-                // repeated broadcasts do not reconnect an open session.
-                if (deviceConnected && checkBox1.Checked && !this.nalUsb.Connected())
+                // Auto-connect happens only when the auto-connect box is ticked and no link is
+                // open, so repeated broadcasts do not reconnect an open session.
+                if (deviceConnected && checkBox_AutoConnect.Checked && !this.nalUsb.Connected())
                 {
                     this.ConnectToDevice();
                 }
@@ -821,7 +821,7 @@ namespace Selnerex
         /// <summary>
         /// Updates Track bar Values.
         /// </summary>
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void trackBar_GPSPanelAutoRefresh_ValueChanged(object sender, EventArgs e)
         {
             this.label_GPSPanelTrackbar.Text = trackBar_GPSPanelAutoRefresh.Value.ToString();
 
