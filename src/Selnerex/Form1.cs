@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using System.Runtime.Serialization.Json;
 
 namespace Selnerex
 {

@@ -1,5 +1,3 @@
-using Nal.Usb;
-
 namespace Selnerex
 {
     class NALTrackingCommands : NALCommandStringEncoder

@@ -1,7 +1,5 @@
 namespace Selnerex
 {
-    using System;
-
     /// <summary>
     /// Builds the AT-style command strings for the owner's contact details, each paired with a
     /// numeric id in CommandTraveler. Ids run in get/set pairs: get is even, set is the next odd

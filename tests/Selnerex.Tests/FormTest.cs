@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Selnerex;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
