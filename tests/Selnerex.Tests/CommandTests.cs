@@ -5,8 +5,8 @@ using Xunit;
 namespace Selnerex.Tests
 {
     /// <summary>
-    /// The rules of the command builders, the command queue that every job runs through, and the
-    /// entries that the syncs send.
+    /// The rules of the command builders, the command queue that every handset routine runs
+    /// through, and the entries that the syncs send.
     /// </summary>
     public class CommandTests
     {
